@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+
+/// <summary>
+/// 文件名比较类
+/// </summary>
+public class FilesNameComparer : IComparer<string>
+{
+    /// <summary>
+    /// The pattern also matches an empty string, so a name ending in "." counts as an integer
+    /// extension.
+    /// </summary>
+    public static bool IsInteger(string s)
+    {
+        string pattern = @"^\d*$";
+        return Regex.IsMatch(s, pattern);
+    }
+    /// <summary>
+    /// Sorts in descending order, so numbered versions of the same name come out newest first.
+    /// </summary>
+    public int Compare(string a, string b)
+    {
+        if (a.Length == 0 && b.Length == 0) return 0;
+        string aFileName = Path.GetFileName(a);
+        string bFileName = Path.GetFileName(b);
+        int aLastIndex= aFileName.LastIndexOf(".");
+        int bLastIndex = bFileName.LastIndexOf('.');
+        if (aLastIndex == -1 || bLastIndex == -1)
+        {
+            // Files without an extension fall back to reverse ordinal order of their names.
+            return -string.Compare(aFileName, bFileName, StringComparison.Ordinal);
+        }
+        string aNameNoType = aFileName.Substring(0, aLastIndex);
+        string bNameNoType = bFileName.Substring(0, bLastIndex);
+        string aExtend = aFileName.Substring(aLastIndex + 1, aFileName.Length - aLastIndex - 1);
+        string bExtend = bFileName.Substring(bLastIndex + 1, bFileName.Length - bLastIndex - 1);
+        if (IsInteger(aExtend)&& IsInteger(bExtend))
+        {
+            if (aNameNoType != bNameNoType)
+            {
+                return -string.Compare(aFileName, bFileName, StringComparison.Ordinal);
+            }
+            else
+            {
+                // Digit strings longer than int allows make int.Parse throw an OverflowException.
+                int aVersion = int.Parse(aExtend);
+                int bVersion = int.Parse(bExtend);
+                if (aVersion > bVersion)
+                {
+                    return -1;
+                }
+                else if (aVersion < bVersion)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+        }
+        else
+        {
+            // Compares full paths here, unlike the other branches, which compare names only.
+            return -string.Compare(a, b, StringComparison.Ordinal);
+        }
+    }
+}

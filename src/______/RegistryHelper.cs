@@ -1,0 +1,15 @@
+using Microsoft.Win32;
+using System.Security.Principal;
+
+namespace 清除无用文件
+{
+    /// <summary>
+    /// Currently holds no state or behaviour.
+    /// </summary>
+    public class RegistryHelper
+    {
+        public RegistryHelper()
+        {
+        }
+    }
+}
