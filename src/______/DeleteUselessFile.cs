@@ -18,8 +18,8 @@ namespace 清除无用文件
         private bool m_deleteReadOnly;
         private Label m_Message;
         /// <summary>
-        /// Static, so the count builds up across every instance and every run in the process until
-        /// it is reset elsewhere.
+        /// Static, so the count builds up across every instance of one run; GetDeleteCount hands
+        /// it over and resets it, so each run reports its own count.
         /// </summary>
         static private int m_deleteCount;
         public DeleteUselessFile(ref List<string> CreoSpecialfileType1, ref List<string> CreoSpecialfileType2, ref List<string> otherFileType, string path, bool subDirectories, bool deleteReadOnly, ref Label message)
@@ -51,6 +51,7 @@ namespace 清除无用文件
 
             #region 删除当前目录下的文件
             string[] files = di.GetFiles();
+            Array.Sort(files, new FilesNameComparer());
             DeleteUselessFiles2(files);
             #endregion
 
@@ -70,11 +71,18 @@ namespace 清除无用文件
                     {
                         continue;
                     }
-                    // Folders with protected access rules are not entered; GetAccessControl can
-                    // throw here and there is no catch.
-                    if(Directory.GetAccessControl(@subDirectories[i]).AreAccessRulesProtected)
+                    // Folders with protected access rules are not entered. Mono keeps no access
+                    // rules and throws PlatformNotSupportedException, so such a folder counts as
+                    // not protected; any other exception still escapes.
+                    try
                     {
-                        continue;
+                        if(Directory.GetAccessControl(@subDirectories[i]).AreAccessRulesProtected)
+                        {
+                            continue;
+                        }
+                    }
+                    catch (PlatformNotSupportedException)
+                    {
                     }
 
                     DeleteUselessFile DUF = new DeleteUselessFile(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_otherFileType, subDirectories[i], m_subDirectories, m_deleteReadOnly, ref m_Message);
@@ -86,8 +94,8 @@ namespace 清除无用文件
 
         /// <summary>
         /// Keeps one running "current" name per call, so only files that sit next to each other in
-        /// the listing are treated as versions of one file; Directory.GetFiles does not promise any
-        /// order.
+        /// the listing are treated as versions of one file; Run sorts the listing with
+        /// FilesNameComparer first, so the versions of one name stand together, newest first.
         /// </summary>
         private void DeleteUselessFiles2(string[] files)
         {
@@ -295,7 +303,9 @@ namespace 清除无用文件
 
         public int GetDeleteCount()
         {
-            return m_deleteCount;
+            int a_deleteCount = m_deleteCount;
+            m_deleteCount = 0;
+            return a_deleteCount;
         }
     }
 }

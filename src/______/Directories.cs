@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 
@@ -60,9 +61,17 @@ namespace 清除无用文件
             {
                 return;
             }
-            if(Directory.GetAccessControl(@m_Path).AreAccessRulesProtected)
+            try
             {
-                return;
+                if(Directory.GetAccessControl(@m_Path).AreAccessRulesProtected)
+                {
+                    return;
+                }
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // Mono keeps no access rules, so there are none to respect and the folder counts
+                // as not protected.
             }
 
 
