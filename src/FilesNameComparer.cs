@@ -9,12 +9,12 @@ using System.Text.RegularExpressions;
 public class FilesNameComparer : IComparer<string>
 {
     /// <summary>
-    /// The pattern also matches an empty string, so a name ending in "." counts as an integer
-    /// extension.
+    /// One to nine ASCII digits, so that int.Parse always takes what this accepts; a name
+    /// ending in "." has no integer extension.
     /// </summary>
     public static bool IsInteger(string s)
     {
-        string pattern = @"^\d*$";
+        string pattern = @"^[0-9]{1,9}$";
         return Regex.IsMatch(s, pattern);
     }
     /// <summary>
@@ -36,15 +36,18 @@ public class FilesNameComparer : IComparer<string>
         string bNameNoType = bFileName.Substring(0, bLastIndex);
         string aExtend = aFileName.Substring(aLastIndex + 1, aFileName.Length - aLastIndex - 1);
         string bExtend = bFileName.Substring(bLastIndex + 1, bFileName.Length - bLastIndex - 1);
+        // Numbered names are compared with the number padded to nine digits, which orders them as
+        // the numbers do, so every pair follows one order and the versions of a name stay together.
+        string aKey = IsInteger(aExtend) ? aNameNoType + "." + aExtend.PadLeft(9, '0') : aFileName;
+        string bKey = IsInteger(bExtend) ? bNameNoType + "." + bExtend.PadLeft(9, '0') : bFileName;
         if (IsInteger(aExtend)&& IsInteger(bExtend))
         {
             if (aNameNoType != bNameNoType)
             {
-                return -string.Compare(aFileName, bFileName, StringComparison.Ordinal);
+                return -string.Compare(aKey, bKey, StringComparison.Ordinal);
             }
             else
             {
-                // Digit strings longer than int allows make int.Parse throw an OverflowException.
                 int aVersion = int.Parse(aExtend);
                 int bVersion = int.Parse(bExtend);
                 if (aVersion > bVersion)
@@ -63,8 +66,7 @@ public class FilesNameComparer : IComparer<string>
         }
         else
         {
-            // Compares full paths here, unlike the other branches, which compare names only.
-            return -string.Compare(a, b, StringComparison.Ordinal);
+            return -string.Compare(aKey, bKey, StringComparison.Ordinal);
         }
     }
 }

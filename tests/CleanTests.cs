@@ -47,6 +47,23 @@ namespace 清除无用文件.Tests
                 a_root = Tree("e.prt.1", "e.prt.2");
                 Assert.Equal("执行完成，共清理了1个文件，0个文件夹。", Clean(a_form, a_root));
                 Assert.Equal(new[] { "e.prt.2" }, Left(a_root));
+
+                Assert.Equal("执行完成，共清理了0个文件，0个文件夹。", Clean(a_form, ""));
+            }
+        }
+
+        [Fact]
+        public void VersionOrder_IsOneOrder_ForMixedNamesAndFolders()
+        {
+            string[] a_files = { "/z/a.prt.3", "/a/a.prt.10", "/m/a.bak", "/z/a.prt.2_old", "/z/a.prt.20", "/z/b.prt.1" };
+            FilesNameComparer a_comparer = new FilesNameComparer();
+            System.Array.Sort(a_files, a_comparer);
+            for (int i = 0; i < a_files.Length; i++)
+            {
+                for (int j = i + 1; j < a_files.Length; j++)
+                {
+                    Assert.True(a_comparer.Compare(a_files[i], a_files[j]) <= 0, a_files[i] + " before " + a_files[j]);
+                }
             }
         }
 

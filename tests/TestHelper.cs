@@ -79,10 +79,13 @@ namespace 清除无用文件.Tests
         }
 
         /// <summary>
-        /// Runs 执行 and waits for the worker thread to enable the button again.
+        /// Runs 执行 in the shown form and waits for the worker thread to enable the button again.
+        /// As under a debugger, a control touched from the worker thread throws.
         /// </summary>
         public static string Clean(Form1 form)
         {
+            form.Show();
+            Control.CheckForIllegalCrossThreadCalls = true;
             Click(form, "B_Done_Click");
             DateTime a_end = DateTime.Now.AddSeconds(30);
             while (!Get<Button>(form, "B_Done").Enabled && DateTime.Now < a_end)

@@ -71,9 +71,9 @@ namespace 清除无用文件
                     {
                         continue;
                     }
-                    // Folders with protected access rules are not entered. Mono keeps no access
-                    // rules and throws PlatformNotSupportedException, so such a folder counts as
-                    // not protected; any other exception still escapes.
+                    // Folders with protected access rules are not entered, nor are folders whose
+                    // access rules this user may not read. Mono keeps no access rules and throws
+                    // PlatformNotSupportedException, so such a folder counts as not protected.
                     try
                     {
                         if(Directory.GetAccessControl(@subDirectories[i]).AreAccessRulesProtected)
@@ -83,6 +83,10 @@ namespace 清除无用文件
                     }
                     catch (PlatformNotSupportedException)
                     {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                        continue;
                     }
 
                     DeleteUselessFile DUF = new DeleteUselessFile(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_otherFileType, subDirectories[i], m_subDirectories, m_deleteReadOnly, ref m_Message);
@@ -186,16 +190,17 @@ namespace 清除无用文件
                         }
                         else
                         {
-                            // A read-only older file that is kept also stops the current version
-                            // from moving on, so the newer file is not recorded as current.
+                            // A read-only older file is kept, and the newer file becomes current.
+                            currentVersion = intVersion;
+                            currentIndex = i;
                             return;
                         }
                     }
                     try
                     {
-                        // The status label is set from the scanning thread, so this must run on
-                        // the UI thread.
-                        m_Message.Text = files[currentIndex];
+                        // The status label belongs to the UI thread, so the scanning thread hands
+                        // the text over to it.
+                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), files[currentIndex]);
                         file.Delete();
                         m_deleteCount++;
                     }
@@ -225,9 +230,9 @@ namespace 清除无用文件
                     }
                     try
                     {
-                        m_Message.Text = files[i];
+                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), files[i]);
                         file.Delete();
-                        m_Message.Text = "正在执行...";
+                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), "正在执行...");
                         m_deleteCount++;
                     }
                     catch
@@ -257,7 +262,7 @@ namespace 清除无用文件
             }
             try
             {
-                m_Message.Text = file;
+                m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), file);
                 fileInfo.Delete();
                 m_deleteCount++;
             }
@@ -289,7 +294,7 @@ namespace 清除无用文件
                     }
                     try
                     {
-                        m_Message.Text = file;
+                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), file);
                         fileInfo.Delete();
                         m_deleteCount++;
                     }

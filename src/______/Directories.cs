@@ -73,6 +73,11 @@ namespace 清除无用文件
                 // Mono keeps no access rules, so there are none to respect and the folder counts
                 // as not protected.
             }
+            catch (UnauthorizedAccessException)
+            {
+                // Access rules this user may not read are left alone, as protected ones are.
+                return;
+            }
 
 
 
@@ -88,7 +93,7 @@ namespace 清除无用文件
             {
                 try
                 {
-                    message.Text = m_Path;
+                    message.BeginInvoke(new Action<Label, string>((label, text) => label.Text = text), message, m_Path);
                     // Directory.Delete without recursion fails unless the folder is empty, and any
                     // failure is ignored.
                     Directory.Delete(m_Path);

@@ -172,6 +172,8 @@ namespace 清除无用文件
         List<string> m_CreoSpecialfileType1 = new List<string>();//1x.xx
         List<string> m_CreoSpecialfileType2 = new List<string>();//xx.x1
         List<string> m_FileType = new List<string>();//.xxx
+        string m_Folder;//执行的文件夹
+        bool m_EmptyFolder;//是否删除空文件夹
         /// <summary>
         /// This is shared across runs and reset to zero once StartWork has reported it.
         /// </summary>
@@ -226,19 +228,24 @@ namespace 清除无用文件
         private void StartWork()
         {
             //删除
-            DeleteUselessFile a_DeleteUselessFile = new DeleteUselessFile(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, TB_Folder.Text, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
+            DeleteUselessFile a_DeleteUselessFile = new DeleteUselessFile(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, m_Folder, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
             a_DeleteUselessFile.Run();
             //删除文件夹
-            if (CB_EmptyFolder.Checked)
+            // A folder box that names no folder leaves nothing to remove.
+            if (m_EmptyFolder && Directory.Exists(m_Folder))
             {
-                Directories a_Directories = new Directories(TB_Folder.Text);
+                Directories a_Directories = new Directories(m_Folder);
                 a_Directories.DeleteEmptyFolder(ref L_Message);
             }
             string a_str = "执行完成，共清理了" + a_DeleteUselessFile.GetDeleteCount() + "个文件，" + DeletFolderCount + "个文件夹。";
             // The counter is cleared after the message is built, so the next run starts from zero.
             DeletFolderCount = 0;
-            L_Message.Text = a_str;
-            B_Done.Enabled = true;
+            // The label and the button belong to the UI thread, so the result is handed over to it.
+            BeginInvoke(new Action(() =>
+            {
+                L_Message.Text = a_str;
+                B_Done.Enabled = true;
+            }));
         }
 
         //增加删除自定义规则
@@ -276,6 +283,10 @@ namespace 清除无用文件
         //--------------------------------函数-------------------------------
         private void Collection()
         {
+            // The folder and the empty-folder choice are taken now, so changing them during a run
+            // does not change it.
+            m_Folder = TB_Folder.Text;
+            m_EmptyFolder = CB_EmptyFolder.Checked;
             // The lists are rebuilt from scratch on every run, so unticked types do not carry
             // over.
             m_CreoSpecialfileType1.Clear();
