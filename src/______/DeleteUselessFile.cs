@@ -198,9 +198,7 @@ namespace 清除无用文件
                     }
                     try
                     {
-                        // The status label belongs to the UI thread, so the scanning thread hands
-                        // the text over to it.
-                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), files[currentIndex]);
+                        ShowMessage(files[currentIndex]);
                         file.Delete();
                         m_deleteCount++;
                     }
@@ -230,9 +228,9 @@ namespace 清除无用文件
                     }
                     try
                     {
-                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), files[i]);
+                        ShowMessage(files[i]);
                         file.Delete();
-                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), "正在执行...");
+                        ShowMessage("正在执行...");
                         m_deleteCount++;
                     }
                     catch
@@ -262,7 +260,7 @@ namespace 清除无用文件
             }
             try
             {
-                m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), file);
+                ShowMessage(file);
                 fileInfo.Delete();
                 m_deleteCount++;
             }
@@ -294,7 +292,7 @@ namespace 清除无用文件
                     }
                     try
                     {
-                        m_Message.BeginInvoke(new Action<string>(text => m_Message.Text = text), file);
+                        ShowMessage(file);
                         fileInfo.Delete();
                         m_deleteCount++;
                     }
@@ -304,6 +302,15 @@ namespace 清除无用文件
                     break;
                 }
             }
+        }
+
+        /// <summary>
+        /// The status label belongs to the UI thread, so the scanning thread hands the text over
+        /// to it.
+        /// </summary>
+        private void ShowMessage(string text)
+        {
+            m_Message.BeginInvoke(new Action(() => m_Message.Text = text));
         }
 
         public int GetDeleteCount()
