@@ -76,7 +76,7 @@ namespace 清除无用文件
                     // PlatformNotSupportedException, so such a folder counts as not protected.
                     try
                     {
-                        if(Directory.GetAccessControl(@subDirectories[i]).AreAccessRulesProtected)
+                        if(Directory.GetAccessControl(subDirectories[i]).AreAccessRulesProtected)
                         {
                             continue;
                         }

@@ -63,7 +63,7 @@ namespace 清除无用文件
             }
             try
             {
-                if(Directory.GetAccessControl(@m_Path).AreAccessRulesProtected)
+                if(Directory.GetAccessControl(m_Path).AreAccessRulesProtected)
                 {
                     return;
                 }
