@@ -52,7 +52,7 @@ namespace 清除无用文件
             #region 删除当前目录下的文件
             string[] files = di.GetFiles();
             Array.Sort(files, new FilesNameComparer());
-            DeleteUselessFiles2(files);
+            DeleteUselessFiles(files);
             #endregion
 
             #region 删除子目录
@@ -101,7 +101,7 @@ namespace 清除无用文件
         /// the listing are treated as versions of one file; Run sorts the listing with
         /// FilesNameComparer first, so the versions of one name stand together, newest first.
         /// </summary>
-        private void DeleteUselessFiles2(string[] files)
+        private void DeleteUselessFiles(string[] files)
         {
             if (files.Length < 1)
             {
