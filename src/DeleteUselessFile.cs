@@ -71,20 +71,8 @@ namespace 清除无用文件
                     {
                         continue;
                     }
-                    // Folders with protected access rules are not entered, nor are folders whose
-                    // access rules this user may not read. Mono keeps no access rules and throws
-                    // PlatformNotSupportedException, so such a folder counts as not protected.
-                    try
-                    {
-                        if(Directory.GetAccessControl(subDirectories[i]).AreAccessRulesProtected)
-                        {
-                            continue;
-                        }
-                    }
-                    catch (PlatformNotSupportedException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
+                    // Folders with protected access rules are not entered.
+                    if(Directories.AreAccessRulesProtected(subDirectories[i]))
                     {
                         continue;
                     }

@@ -41,6 +41,26 @@ namespace 清除无用文件
         }
 
         /// <summary>
+        /// Access rules this user may not read count as protected. Mono keeps no access rules and
+        /// throws PlatformNotSupportedException, so there a folder counts as not protected.
+        /// </summary>
+        public static bool AreAccessRulesProtected(string path)
+        {
+            try
+            {
+                return Directory.GetAccessControl(path).AreAccessRulesProtected;
+            }
+            catch (PlatformNotSupportedException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
         /// Works from the bottom up so that a parent left empty by removing its children is removed
         /// in the same pass.
         /// </summary>
@@ -61,21 +81,8 @@ namespace 清除无用文件
             {
                 return;
             }
-            try
+            if(AreAccessRulesProtected(m_Path))
             {
-                if(Directory.GetAccessControl(m_Path).AreAccessRulesProtected)
-                {
-                    return;
-                }
-            }
-            catch (PlatformNotSupportedException)
-            {
-                // Mono keeps no access rules, so there are none to respect and the folder counts
-                // as not protected.
-            }
-            catch (UnauthorizedAccessException)
-            {
-                // Access rules this user may not read are left alone, as protected ones are.
                 return;
             }
 
