@@ -38,9 +38,11 @@ public class FilesNameComparer : IComparer<string>
         string bExtend = bFileName.Substring(bLastIndex + 1, bFileName.Length - bLastIndex - 1);
         // Numbered names are compared with the number padded to nine digits, which orders them as
         // the numbers do, so every pair follows one order and the versions of a name stay together.
-        string aKey = IsInteger(aExtend) ? aNameNoType + "." + aExtend.PadLeft(9, '0') : aFileName;
-        string bKey = IsInteger(bExtend) ? bNameNoType + "." + bExtend.PadLeft(9, '0') : bFileName;
-        if (IsInteger(aExtend)&& IsInteger(bExtend))
+        bool aNumbered = IsInteger(aExtend);
+        bool bNumbered = IsInteger(bExtend);
+        string aKey = aNumbered ? aNameNoType + "." + aExtend.PadLeft(9, '0') : aFileName;
+        string bKey = bNumbered ? bNameNoType + "." + bExtend.PadLeft(9, '0') : bFileName;
+        if (aNumbered && bNumbered)
         {
             if (aNameNoType != bNameNoType)
             {
